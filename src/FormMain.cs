@@ -427,6 +427,10 @@ namespace SQFUtility
 
         private void toolStripComboBox_disks_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // Mono raises this with no selection when the selected drive is removed from the
+            // combo. The selection that follows reloads.
+            if (Disk == null)
+                return;
             FeaturesReload();
             ShowSelectedInfo();
         }

@@ -125,8 +125,11 @@ namespace SQFUtility.Tests
                 Assert.Equal(6, ui.Panels.Length);
                 Assert.False(ui.Panel("SID").Enabled);
 
+                // The Micron drive is selected when it leaves the combo: the first drive is then.
+                ui.Drives.SelectedIndex = 2;
                 ui.Menu("hideNonSQFlashDrivesToolStripMenuItem");
                 Assert.Equal(2, ui.Drives.Items.Count);
+                Assert.Equal("SQFlash device", ui.Kind);
             }
         }
 
