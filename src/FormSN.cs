@@ -91,10 +91,10 @@ namespace SQFUtility
             this.PerformLayout();
         }
 
-        private Label label_SN;
+        protected Label label_SN;
         private TextBox textBox_SN;
-        private CheckBox checkBox_All;
-        private Button button_OK;
-        private Button button_Cancel;
+        protected CheckBox checkBox_All;
+        protected Button button_OK;
+        protected Button button_Cancel;
     }
 }
