@@ -18,8 +18,7 @@ namespace SQFUtility
     {
         List<DiskHelper> disklist = new List<DiskHelper>();
         /// <summary>
-        /// The last code entered in either dialog this session, whether or not it was accepted. The
-        /// Enable button sends it.
+        /// The last code entered in either dialog this session, whether or not it was accepted.
         /// </summary>
         string CurrentAccessCode = "";
         private bool hasSQFlash;
@@ -53,6 +52,8 @@ namespace SQFUtility
         private void FeaturesLoad()
         {
             //Clear
+            foreach (FeatureUC feature in Features)
+                feature.Dispose();
             Features.Clear();
 
             // The order of this list is the top-to-bottom order of the panels.
@@ -109,8 +110,12 @@ namespace SQFUtility
             InitializeMcAfeeTool();
 
             //Reload All
+            // With no drive selected, every feature counts as unsupported.
             foreach (FeatureUC featureUC in Features)
-                featureUC.Reload();
+                if (Disk != null)
+                    featureUC.Reload();
+                else
+                    featureUC.Enabled = false;
 
             // Layout runs after every Reload because each feature's Enabled state, set during
             // Reload, decides whether it is shown.
@@ -165,7 +170,9 @@ namespace SQFUtility
         //Info
         void ShowSelectedInfo()
         {
-            // Disk must be non-null here. Every caller reaches this only with a selected drive.
+            // With no drive in the combo, there is nothing to show.
+            if (Disk == null)
+                return;
             if (Disk.isSQFlash == true)
                 toolStripStatusLabel_info.Text = "SQFlash device";
             else if (Disk.isMicron == true)
@@ -234,6 +241,8 @@ namespace SQFUtility
         //Send SN
         private void SendAccessCode(string sn)
         {
+            if (Disk == null)
+                return;
             DiskHelper.SNStatus err = Disk.SendAccessCode(sn);
             String modelname = Disk.ModelName.ToString();
             int number = Disk.index;
@@ -314,6 +323,8 @@ namespace SQFUtility
         //Change SN
         private void ChangeAccessCode(string orgsn, string newsn)
         {
+            if (Disk == null)
+                return;
             DiskHelper.SNStatus err = Disk.ChangeAccessCode(orgsn, newsn);
             String modelname = Disk.ModelName.ToString();
             int number = Disk.index;
@@ -365,6 +376,7 @@ namespace SQFUtility
             }
 
             sub.Close();
+            sub.Dispose();
 
             ShowSelectedInfo();
             FeaturesReload();
@@ -389,6 +401,7 @@ namespace SQFUtility
             }
 
             sub.Close();
+            sub.Dispose();
 
             ShowSelectedInfo();
             FeaturesReload();
@@ -398,11 +411,13 @@ namespace SQFUtility
         //Enable
         private void toolStripButton_Enable_Click(object sender, EventArgs e)
         {
+            if (Disk == null)
+                return;
             String modelname = Disk.ModelName.ToString();
             int number = Disk.index;
 
-            // Uses CurrentAccessCode, which is empty if no dialog was confirmed this session.
-            DiskHelper.SNStatus err = Disk.SetAccessCode(CurrentAccessCode);
+            // Uses the code last sent to this drive, as Enable It Now does.
+            DiskHelper.SNStatus err = Disk.SetAccessCode(Disk.AccessCodeForEnabling);
             switch (err)
             {
                 case DiskHelper.SNStatus.Invalid:
@@ -414,7 +429,7 @@ namespace SQFUtility
                     MessageBox.Show("Not found a valid Access Code for " + modelname, modelname + " Enable Failed!", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                     break;
                 case DiskHelper.SNStatus.OK:
-                    err = Disk.SendAccessCode(CurrentAccessCode);
+                    err = Disk.SendAccessCode(Disk.AccessCodeForEnabling);
                     break;
                 case DiskHelper.SNStatus.None:
                     // nothing to process
@@ -439,6 +454,7 @@ namespace SQFUtility
         {
             FormAbout formAbout = new FormAbout();
             formAbout.ShowDialog();
+            formAbout.Dispose();
         }
 
         private void hideUnsupportFeaturesToolStripMenuItem_Click(object sender, EventArgs e)
@@ -452,9 +468,10 @@ namespace SQFUtility
             {
                 if (hideNonSQFlashDrivesToolStripMenuItem.Checked == false || disk.isSQFlash == true)
                 {
-                    // The IndexOf checks keep the combo free of duplicates. Re-shown drives are
-                    // appended at the end, so the combo order can differ from the scan order.
-                    if(toolStripComboBox_disks.Items.IndexOf(disk) < 0)
+                    // The IndexOf checks keep the combo free of duplicates, and drives with an empty
+                    // model name stay out, as in Reload. Re-shown drives are appended at the end, so
+                    // the combo order can differ from the scan order.
+                    if(toolStripComboBox_disks.Items.IndexOf(disk) < 0 && disk.ModelName != "")
                         toolStripComboBox_disks.Items.Add(disk);
                 }
                 else
@@ -474,10 +491,9 @@ namespace SQFUtility
 
         private void InitializeMcAfeeTool()
         {
-            // The relative path resolves against the current working directory, while the click
-            // handler uses the executable's folder. Nothing sets the button visible again, so once
-            // hidden it stays hidden.
-            if (File.Exists("mcafee\\McAfeeUtility.exe") == false)
+            // The tool is looked for in the executable's folder, from which the click handler starts
+            // it. Nothing sets the button visible again, so once hidden it stays hidden.
+            if (File.Exists(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "mcafee\\McAfeeUtility.exe")) == false)
                 toolStripButton_McAfee.Visible = false;
         }
 
@@ -510,10 +526,9 @@ namespace SQFUtility
             int ti = 0;
             for (; ti < toolStripComboBox_disks.Items.Count; ti++)
             {
-                // A drive is selected only when its combo text equals modelname and its combo
-                // position equals its drive index. A drive that sits at a different position than
-                // its index, because earlier drives were skipped or hidden, is left unselected.
-                if (toolStripComboBox_disks.Items[ti].ToString() == modelname && number == ti)
+                // A drive is selected when its combo text equals modelname and its drive index
+                // equals number, wherever it sits in the combo.
+                if (toolStripComboBox_disks.Items[ti].ToString() == modelname && number == ((DiskHelper)toolStripComboBox_disks.Items[ti]).index)
                 {
                     toolStripComboBox_disks.SelectedIndex = ti;
                     break;
@@ -684,13 +699,13 @@ namespace SQFUtility
             this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
             this.aboutToolStripMenuItem.Size = new Size(44, 20);
             this.aboutToolStripMenuItem.Text = "&Help";
-            this.aboutToolStripMenuItem.Click += new EventHandler(this.aboutToolStripMenuItem_Click);
             // 
             // aboutToolStripMenuItem1
             // 
             this.aboutToolStripMenuItem1.Name = "aboutToolStripMenuItem1";
             this.aboutToolStripMenuItem1.Size = new Size(107, 22);
             this.aboutToolStripMenuItem1.Text = "&About";
+            this.aboutToolStripMenuItem1.Click += new EventHandler(this.aboutToolStripMenuItem_Click);
             // 
             // toolStrip_main
             // 

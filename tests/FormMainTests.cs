@@ -56,6 +56,17 @@ namespace SQFUtility.Tests
                 Assert.Equal("(Activated: Secret1234)", ui.Status);
                 Assert.Equal(6, ui.Panels.Length);
             }
+
+            // A drive with no model name stays out of the combo, so the SQF- drives sit one place
+            // before their indexes there: each is still the one enabled.
+            using (var ui = new Ui())
+            {
+                File.WriteAllText(ui.Table, "\n" + File.ReadAllText(ui.Table));
+                ui.Key(Keys.F6);
+                ui.Menu("accessCodeToolStripMenuItem1", Ui.AnswerForAll("OK", "Secret1234"), Ui.Answer("Yes"), Ui.Answer("Yes"));
+                ui.Drives.SelectedIndex = 1;
+                Assert.Equal("(Activated: Secret1234)", ui.Status);
+            }
         }
 
         [Fact]
@@ -66,6 +77,10 @@ namespace SQFUtility.Tests
                 ui.Menu("accessCodeToolStripMenuItem1", Ui.Answer("OK", "Secret1234"), Ui.Answer("No"));
                 Assert.Equal("(Please press [Enable] to enable advanced feature!)", ui.Status);
 
+                // A code rejected for another drive meanwhile is not the one that Enable sends.
+                ui.Drives.SelectedIndex = 1;
+                ui.Menu("accessCodeToolStripMenuItem1", Ui.Answer("OK", "short"), Ui.Answer("OK"));
+                ui.Drives.SelectedIndex = 0;
                 Ui.Do(Ui.Get<ToolStripButton>(ui.Form, "toolStripButton_Enable").PerformClick);
                 Assert.Equal("(Activated: Secret1234)", ui.Status);
             }
@@ -113,6 +128,15 @@ namespace SQFUtility.Tests
 
                 ui.Key(Keys.F6);
                 Assert.Equal(5, ui.Drives.Items.Count);
+
+                // With no drive at all, the program starts, refreshes, takes a code and shows its panels disabled.
+                File.WriteAllText(ui.Table, "");
+                ui.Start();
+                ui.Key(Keys.F5);
+                ui.Menu("accessCodeToolStripMenuItem1", Ui.Answer("OK", "Secret1234"));
+                Assert.Empty(ui.Panels);
+                ui.Menu("hideUnsupportFeaturesToolStripMenuItem");
+                Assert.Equal(6, ui.Panels.Length);
             }
         }
 
@@ -137,7 +161,7 @@ namespace SQFUtility.Tests
         public void Help_shows_the_about_dialog()
         {
             using (var ui = new Ui())
-                Assert.Equal(new[] { "About" }, ui.Menu("aboutToolStripMenuItem", Ui.Answer("OK")));
+                Assert.Equal(new[] { "About" }, ui.Menu("aboutToolStripMenuItem1", Ui.Answer("OK")));
         }
     }
 }

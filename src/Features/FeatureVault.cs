@@ -39,10 +39,10 @@ namespace SQFUtility.Features
             base.Reload();
 
             // rescan status
-            if (!m_Disk.Disk.isSQFlash)
+            if (m_Disk.Disk == null || !m_Disk.Disk.isSQFlash)
             {
-                // Disks that are not SQFlash get the whole page disabled. A failed status read or
-                // an unknown status does the same.
+                // No drive, or disks that are not SQFlash, get the whole page disabled. A failed
+                // status read or an unknown status does the same.
                 Enabled = false;
                 return;
             }
@@ -145,9 +145,9 @@ namespace SQFUtility.Features
 
         private void textBox_Key_TextChanged(object sender, EventArgs e)
         {
-            // Typing enables Unlock whenever the key box is non-empty, whatever state Reload set,
-            // until the next Reload.
-            button_Unlock.Enabled = textBox_Key.Text.Length > 0;
+            // In the Enable state, the one where Reload enables Unlock, typing enables it only while
+            // the key box is non-empty.
+            button_Unlock.Enabled = textBox_Key.Text.Length > 0 && label_Status.Text == "Enabled";
         }
 
         #endregion
@@ -173,6 +173,7 @@ namespace SQFUtility.Features
             process.StandardInput.WriteLine("rescan");
             process.StandardInput.WriteLine("exit");
             process.WaitForExit();
+            process.Dispose();
         }
 
     }
