@@ -560,17 +560,17 @@ namespace SQFUtility
             this.toolStripStatusLabel_info = new ToolStripStatusLabel();
             this.toolStripStatusLabel_SNStatues = new ToolStripStatusLabel();
             this.menuStrip_main = new MenuStrip();
-            this.sQFlashToolStripMenuItem = new ToolStripMenuItem();
+            this.functionToolStripMenuItem = new ToolStripMenuItem();
             this.refreshToolStripMenuItem = new ToolStripMenuItem();
             this.rescanToolStripMenuItem = new ToolStripMenuItem();
             this.toolStripSeparator2 = new ToolStripSeparator();
-            this.accessCodeToolStripMenuItem1 = new ToolStripMenuItem();
+            this.accessCodeToolStripMenuItem = new ToolStripMenuItem();
             this.changeAccessCodeToolStripMenuItem = new ToolStripMenuItem();
             this.viewToolStripMenuItem = new ToolStripMenuItem();
             this.hideUnsupportFeaturesToolStripMenuItem = new ToolStripMenuItem();
             this.hideNonSQFlashDrivesToolStripMenuItem = new ToolStripMenuItem();
+            this.helpToolStripMenuItem = new ToolStripMenuItem();
             this.aboutToolStripMenuItem = new ToolStripMenuItem();
-            this.aboutToolStripMenuItem1 = new ToolStripMenuItem();
             this.toolStrip_main = new ToolStrip();
             this.toolStripLabel_sdisk = new ToolStripLabel();
             this.toolStripComboBox_disks = new ToolStripComboBox();
@@ -609,26 +609,26 @@ namespace SQFUtility
             // menuStrip_main
             // 
             this.menuStrip_main.Items.AddRange(new ToolStripItem[] {
-            this.sQFlashToolStripMenuItem,
+            this.functionToolStripMenuItem,
             this.viewToolStripMenuItem,
-            this.aboutToolStripMenuItem});
+            this.helpToolStripMenuItem});
             this.menuStrip_main.Location = new Point(0, 0);
             this.menuStrip_main.Name = "menuStrip_main";
             this.menuStrip_main.Size = new Size(586, 24);
             this.menuStrip_main.TabIndex = 0;
             this.menuStrip_main.Text = "menuStrip1";
             // 
-            // sQFlashToolStripMenuItem
+            // functionToolStripMenuItem
             // 
-            this.sQFlashToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
+            this.functionToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
             this.refreshToolStripMenuItem,
             this.rescanToolStripMenuItem,
             this.toolStripSeparator2,
-            this.accessCodeToolStripMenuItem1,
+            this.accessCodeToolStripMenuItem,
             this.changeAccessCodeToolStripMenuItem});
-            this.sQFlashToolStripMenuItem.Name = "sQFlashToolStripMenuItem";
-            this.sQFlashToolStripMenuItem.Size = new Size(66, 20);
-            this.sQFlashToolStripMenuItem.Text = "&Function";
+            this.functionToolStripMenuItem.Name = "functionToolStripMenuItem";
+            this.functionToolStripMenuItem.Size = new Size(66, 20);
+            this.functionToolStripMenuItem.Text = "&Function";
             // 
             // refreshToolStripMenuItem
             // 
@@ -651,12 +651,12 @@ namespace SQFUtility
             this.toolStripSeparator2.Name = "toolStripSeparator2";
             this.toolStripSeparator2.Size = new Size(182, 6);
             // 
-            // accessCodeToolStripMenuItem1
+            // accessCodeToolStripMenuItem
             // 
-            this.accessCodeToolStripMenuItem1.Name = "accessCodeToolStripMenuItem1";
-            this.accessCodeToolStripMenuItem1.Size = new Size(185, 22);
-            this.accessCodeToolStripMenuItem1.Text = "&Access Code";
-            this.accessCodeToolStripMenuItem1.Click += new EventHandler(this.accessCodeToolStripMenuItem_Click);
+            this.accessCodeToolStripMenuItem.Name = "accessCodeToolStripMenuItem";
+            this.accessCodeToolStripMenuItem.Size = new Size(185, 22);
+            this.accessCodeToolStripMenuItem.Text = "&Access Code";
+            this.accessCodeToolStripMenuItem.Click += new EventHandler(this.accessCodeToolStripMenuItem_Click);
             // 
             // changeAccessCodeToolStripMenuItem
             // 
@@ -692,20 +692,20 @@ namespace SQFUtility
             this.hideNonSQFlashDrivesToolStripMenuItem.Text = "Hide Non-SQFlash Drives";
             this.hideNonSQFlashDrivesToolStripMenuItem.Click += new EventHandler(this.hideNonSQFlashDrivesToolStripMenuItem_Click);
             // 
+            // helpToolStripMenuItem
+            // 
+            this.helpToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
+            this.aboutToolStripMenuItem});
+            this.helpToolStripMenuItem.Name = "helpToolStripMenuItem";
+            this.helpToolStripMenuItem.Size = new Size(44, 20);
+            this.helpToolStripMenuItem.Text = "&Help";
+            // 
             // aboutToolStripMenuItem
             // 
-            this.aboutToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
-            this.aboutToolStripMenuItem1});
             this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
-            this.aboutToolStripMenuItem.Size = new Size(44, 20);
-            this.aboutToolStripMenuItem.Text = "&Help";
-            // 
-            // aboutToolStripMenuItem1
-            // 
-            this.aboutToolStripMenuItem1.Name = "aboutToolStripMenuItem1";
-            this.aboutToolStripMenuItem1.Size = new Size(107, 22);
-            this.aboutToolStripMenuItem1.Text = "&About";
-            this.aboutToolStripMenuItem1.Click += new EventHandler(this.aboutToolStripMenuItem_Click);
+            this.aboutToolStripMenuItem.Size = new Size(107, 22);
+            this.aboutToolStripMenuItem.Text = "&About";
+            this.aboutToolStripMenuItem.Click += new EventHandler(this.aboutToolStripMenuItem_Click);
             // 
             // toolStrip_main
             // 
@@ -800,11 +800,11 @@ namespace SQFUtility
         private IContainer components = null;
         private StatusStrip statusStrip_main;
         private MenuStrip menuStrip_main;
+        private ToolStripMenuItem helpToolStripMenuItem;
         private ToolStripMenuItem aboutToolStripMenuItem;
-        private ToolStripMenuItem aboutToolStripMenuItem1;
         private ToolStripStatusLabel toolStripStatusLabel_info;
-        private ToolStripMenuItem sQFlashToolStripMenuItem;
-        private ToolStripMenuItem accessCodeToolStripMenuItem1;
+        private ToolStripMenuItem functionToolStripMenuItem;
+        private ToolStripMenuItem accessCodeToolStripMenuItem;
         private ToolStripMenuItem changeAccessCodeToolStripMenuItem;
         private ToolStrip toolStrip_main;
         private ToolStripComboBox toolStripComboBox_disks;

@@ -47,7 +47,7 @@ namespace SQFUtility.Tests
         {
             using (var ui = new Ui())
             {
-                var texts = ui.Menu("accessCodeToolStripMenuItem1", Ui.AnswerForAll("OK", "Secret1234"), Ui.Answer("Yes"), Ui.Answer("Yes"));
+                var texts = ui.Menu("accessCodeToolStripMenuItem", Ui.AnswerForAll("OK", "Secret1234"), Ui.Answer("Yes"), Ui.Answer("Yes"));
 
                 Assert.Equal("Access Code", texts[0]);
                 Assert.Contains("SQF-SM8U1-64G-SAE", texts[2]);
@@ -63,7 +63,7 @@ namespace SQFUtility.Tests
             {
                 File.WriteAllText(ui.Table, "\n" + File.ReadAllText(ui.Table));
                 ui.Key(Keys.F6);
-                ui.Menu("accessCodeToolStripMenuItem1", Ui.AnswerForAll("OK", "Secret1234"), Ui.Answer("Yes"), Ui.Answer("Yes"));
+                ui.Menu("accessCodeToolStripMenuItem", Ui.AnswerForAll("OK", "Secret1234"), Ui.Answer("Yes"), Ui.Answer("Yes"));
                 ui.Drives.SelectedIndex = 1;
                 Assert.Equal("(Activated: Secret1234)", ui.Status);
             }
@@ -74,12 +74,12 @@ namespace SQFUtility.Tests
         {
             using (var ui = new Ui())
             {
-                ui.Menu("accessCodeToolStripMenuItem1", Ui.Answer("OK", "Secret1234"), Ui.Answer("No"));
+                ui.Menu("accessCodeToolStripMenuItem", Ui.Answer("OK", "Secret1234"), Ui.Answer("No"));
                 Assert.Equal("(Please press [Enable] to enable advanced feature!)", ui.Status);
 
                 // A code rejected for another drive meanwhile is not the one that Enable sends.
                 ui.Drives.SelectedIndex = 1;
-                ui.Menu("accessCodeToolStripMenuItem1", Ui.Answer("OK", "short"), Ui.Answer("OK"));
+                ui.Menu("accessCodeToolStripMenuItem", Ui.Answer("OK", "short"), Ui.Answer("OK"));
                 ui.Drives.SelectedIndex = 0;
                 Ui.Do(Ui.Get<ToolStripButton>(ui.Form, "toolStripButton_Enable").PerformClick);
                 Assert.Equal("(Activated: Secret1234)", ui.Status);
@@ -91,7 +91,7 @@ namespace SQFUtility.Tests
         {
             using (var ui = new Ui())
             {
-                var texts = ui.Menu("accessCodeToolStripMenuItem1", Ui.Answer("OK", "short"), Ui.Answer("OK"));
+                var texts = ui.Menu("accessCodeToolStripMenuItem", Ui.Answer("OK", "short"), Ui.Answer("OK"));
 
                 Assert.Equal(Invalid0, texts[1]);
                 Assert.Equal("(Please enter a valid Access Code!)", ui.Status);
@@ -133,7 +133,7 @@ namespace SQFUtility.Tests
                 File.WriteAllText(ui.Table, "");
                 ui.Start();
                 ui.Key(Keys.F5);
-                ui.Menu("accessCodeToolStripMenuItem1", Ui.Answer("OK", "Secret1234"));
+                ui.Menu("accessCodeToolStripMenuItem", Ui.Answer("OK", "Secret1234"));
                 Assert.Empty(ui.Panels);
                 ui.Menu("hideUnsupportFeaturesToolStripMenuItem");
                 Assert.Equal(6, ui.Panels.Length);
@@ -161,7 +161,7 @@ namespace SQFUtility.Tests
         public void Help_shows_the_about_dialog()
         {
             using (var ui = new Ui())
-                Assert.Equal(new[] { "About" }, ui.Menu("aboutToolStripMenuItem1", Ui.Answer("OK")));
+                Assert.Equal(new[] { "About" }, ui.Menu("aboutToolStripMenuItem", Ui.Answer("OK")));
         }
     }
 }
