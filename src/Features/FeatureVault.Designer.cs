@@ -16,7 +16,7 @@ namespace SQFUtility.Features
         /// </summary>
         private void InitializeComponent()
         {
-            this.label_1 = new System.Windows.Forms.Label();
+            this.label_Key = new System.Windows.Forms.Label();
             this.textBox_Key = new System.Windows.Forms.TextBox();
             this.button_Unlock = new System.Windows.Forms.Button();
             this.button_Refresh = new System.Windows.Forms.Button();
@@ -33,15 +33,15 @@ namespace SQFUtility.Features
             // 
             this.panel_Split.Location = new System.Drawing.Point(0, 225);
             // 
-            // label_1
+            // label_Key
             // 
-            this.label_1.AutoSize = true;
-            this.label_1.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
-            this.label_1.Location = new System.Drawing.Point(23, 26);
-            this.label_1.Name = "label_1";
-            this.label_1.Size = new System.Drawing.Size(35, 18);
-            this.label_1.TabIndex = 0;
-            this.label_1.Text = "Key";
+            this.label_Key.AutoSize = true;
+            this.label_Key.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
+            this.label_Key.Location = new System.Drawing.Point(23, 26);
+            this.label_Key.Name = "label_Key";
+            this.label_Key.Size = new System.Drawing.Size(35, 18);
+            this.label_Key.TabIndex = 0;
+            this.label_Key.Text = "Key";
             // 
             // textBox_Key
             // 
@@ -133,7 +133,7 @@ namespace SQFUtility.Features
             // 
             this.groupBox_ctrl.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.groupBox_ctrl.Controls.Add(this.label_1);
+            this.groupBox_ctrl.Controls.Add(this.label_Key);
             this.groupBox_ctrl.Controls.Add(this.button_Enable);
             this.groupBox_ctrl.Controls.Add(this.textBox_Key);
             this.groupBox_ctrl.Controls.Add(this.button_Disable);
@@ -159,7 +159,7 @@ namespace SQFUtility.Features
             this.Name = "FeatureVault";
             this.Size = new System.Drawing.Size(700, 237);
             this.Text = "Flash Vault";
-            this.Load += new System.EventHandler(this.PageVault_Load);
+            this.Load += new System.EventHandler(this.FeatureVault_Load);
             this.Controls.SetChildIndex(this.groupBox_ctrl, 0);
             this.Controls.SetChildIndex(this.groupBox_Status, 0);
             this.Controls.SetChildIndex(this.panel_Split, 0);

@@ -9,7 +9,7 @@ namespace SQFUtility.Features
     {
         #region Controls
 
-        private Label label_1;
+        private Label label_Key;
         private TextBox textBox_Key;
         private Button button_Unlock;
         private Button button_Refresh;
@@ -25,7 +25,7 @@ namespace SQFUtility.Features
             InitializeComponent();
         }
 
-        private void PageVault_Load(object sender, EventArgs e)
+        private void FeatureVault_Load(object sender, EventArgs e)
         {
             // Unlock starts disabled, and Reload then sets it from the vault state.
             button_Unlock.Enabled = false;
@@ -117,7 +117,7 @@ namespace SQFUtility.Features
             }
             // The rescan runs before Reload so Windows picks up the changed disk before the new
             // vault state is read. Disable and Unlock follow the same order.
-            process();
+            RescanDisks();
             Reload();
         }
 
@@ -128,7 +128,7 @@ namespace SQFUtility.Features
                 MessageBox.Show("Disable failed");
                 return;
             }
-            process();
+            RescanDisks();
             Reload();
         }
 
@@ -139,7 +139,7 @@ namespace SQFUtility.Features
                 MessageBox.Show("Unlock failed");
                 return;
             }
-            process();
+            RescanDisks();
             Reload();
         }
 
@@ -157,11 +157,11 @@ namespace SQFUtility.Features
         /// keeps waiting for input and WaitForExit never returns. This call blocks the UI thread
         /// until diskpart ends.
         /// </summary>
-        void process()
+        void RescanDisks()
         {
-            System.Diagnostics.Process process = new System.Diagnostics.Process();
-            System.Diagnostics.ProcessStartInfo startInfo = new System.Diagnostics.ProcessStartInfo();
-            startInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Normal;
+            Process process = new Process();
+            ProcessStartInfo startInfo = new ProcessStartInfo();
+            startInfo.WindowStyle = ProcessWindowStyle.Normal;
             startInfo.CreateNoWindow = true;
             startInfo.RedirectStandardInput = true;
             startInfo.RedirectStandardOutput = true;
