@@ -97,7 +97,7 @@ namespace SQFUtility
                 feature.Location = new Point(3, offset);
                 offset += feature.Height;
 
-                feature.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
+                feature.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 
                 panel_main.Controls.Add(feature);
 
@@ -244,7 +244,7 @@ namespace SQFUtility
             if (Disk == null)
                 return;
             DiskHelper.SNStatus err = Disk.SendAccessCode(sn);
-            String modelname = Disk.ModelName.ToString();
+            String modelname = Disk.ModelName;
             int number = Disk.index;
 
             CheckAccessCodeAvailable(err, modelname, number);
@@ -259,7 +259,7 @@ namespace SQFUtility
             foreach (DiskHelper disk in disklist)
             {
                 DiskHelper.SNStatus err = disk.SendAccessCode(sn);
-                String modelname = disk.ModelName.ToString();
+                String modelname = disk.ModelName;
                 int number = disk.index;
 
                 CheckAccessCodeAvailable(err, modelname, number);
@@ -326,7 +326,7 @@ namespace SQFUtility
             if (Disk == null)
                 return;
             DiskHelper.SNStatus err = Disk.ChangeAccessCode(orgsn, newsn);
-            String modelname = Disk.ModelName.ToString();
+            String modelname = Disk.ModelName;
             int number = Disk.index;
             CheckAccessCodeAvailable(err, modelname, number);
 
@@ -343,7 +343,7 @@ namespace SQFUtility
             foreach (DiskHelper disk in disklist)
             {
                 DiskHelper.SNStatus err = disk.ChangeAccessCode(orgsn, newsn);
-                String modelname = disk.ModelName.ToString();
+                String modelname = disk.ModelName;
                 int number = disk.index;
 
                 CheckAccessCodeAvailable(err, modelname, number);
@@ -413,7 +413,7 @@ namespace SQFUtility
         {
             if (Disk == null)
                 return;
-            String modelname = Disk.ModelName.ToString();
+            String modelname = Disk.ModelName;
             int number = Disk.index;
 
             // Uses the code last sent to this drive, as Enable It Now does.
