@@ -17,10 +17,6 @@ namespace SQFUtility
     public class FormMain : Form, IDisk
     {
         List<DiskHelper> disklist = new List<DiskHelper>();
-        /// <summary>
-        /// The last code entered in either dialog this session, whether or not it was accepted.
-        /// </summary>
-        string CurrentAccessCode = "";
         private bool hasSQFlash;
 
         /// <summary>
@@ -371,8 +367,6 @@ namespace SQFUtility
                 {
                     SendAccessCodeForAllSQFlash(sub.SN);
                 }
-
-                CurrentAccessCode = sub.SN;
             }
 
             sub.Close();
@@ -396,8 +390,6 @@ namespace SQFUtility
                 {
                     ChangeAccessCodeForAllSQFlash(sub.Original, sub.New);
                 }
-
-                CurrentAccessCode = sub.New;
             }
 
             sub.Close();
